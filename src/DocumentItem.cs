@@ -1,0 +1,6 @@
+namespace TORTEZA.SysMessagingItems
+{
+	public class DocumentItem
+	{
+	}
+}

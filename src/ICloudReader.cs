@@ -1,0 +1,6 @@
+namespace TORTEZA.Reader.Reader2.ICloudReader
+{
+	public interface ICloudReader
+	{
+	}
+}

@@ -1,0 +1,14 @@
+namespace TORTEZA.MailExaminerCommon
+{
+	public interface IReaderFactory2
+	{
+	}
+
+	public class CreateCloudParams
+	{
+	}
+
+	public class ClsMailboxCompletion
+	{
+	}
+}
